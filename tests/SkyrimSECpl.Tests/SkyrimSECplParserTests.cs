@@ -1,5 +1,4 @@
 using Antlr.Runtime;
-using Nexus.Client.ModManagement.Scripting.XmlScript.CPL;
 using Nexus.Client.Util.Antlr;
 using Xunit;
 
