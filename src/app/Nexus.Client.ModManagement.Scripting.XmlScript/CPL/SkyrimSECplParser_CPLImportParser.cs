@@ -72,8 +72,7 @@ namespace Nexus.Client.ModManagement.Scripting.XmlScript.CPL {
             this.gParent = gSkyrimSECplParser;
             this.gSkyrimSECplParser = gSkyrimSECplParser;
 
-            ITreeAdaptor treeAdaptor = null;
-            this.adaptor = (treeAdaptor ?? new Antlr.Runtime.Tree.CommonTreeAdaptor());
+            this.adaptor = new CommonTreeAdaptor();
         }
 
         private ITreeAdaptor adaptor;
