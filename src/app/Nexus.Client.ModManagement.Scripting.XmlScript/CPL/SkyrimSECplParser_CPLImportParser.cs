@@ -131,13 +131,13 @@ namespace Nexus.Client.ModManagement.Scripting.XmlScript.CPL {
                 retval.Stop = input.LT(-1);
 
                 retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-                adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+                adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
             }
             catch (RecognitionException re) {
                 ReportError(re);
                 Recover(input, re);
-retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
+retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
 
             }
             finally {
@@ -246,13 +246,13 @@ retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.Start, input.
                 retval.Stop = input.LT(-1);
 
                 retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-                adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+                adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
             }
             catch (RecognitionException re) {
                 ReportError(re);
                 Recover(input, re);
-retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
+retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
 
             }
             finally {
@@ -361,13 +361,13 @@ retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.Start, input.
                 retval.Stop = input.LT(-1);
 
                 retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-                adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+                adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
             }
             catch (RecognitionException re) {
                 ReportError(re);
                 Recover(input, re);
-retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
+retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
 
             }
             finally {
@@ -415,13 +415,13 @@ retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.Start, input.
                 retval.Stop = input.LT(-1);
 
                 retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-                adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+                adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
             }
             catch (RecognitionException re) {
                 ReportError(re);
                 Recover(input, re);
-retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
+retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
 
             }
             finally {
@@ -470,13 +470,13 @@ retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.Start, input.
                 retval.Stop = input.LT(-1);
 
                 retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-                adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+                adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
             }
             catch (RecognitionException re) {
                 ReportError(re);
                 Recover(input, re);
-retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
+retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
 
             }
             finally {
@@ -525,13 +525,13 @@ retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.Start, input.
                 retval.Stop = input.LT(-1);
 
                 retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-                adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+                adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
             }
             catch (RecognitionException re) {
                 ReportError(re);
                 Recover(input, re);
-retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
+retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
 
             }
             finally {
@@ -580,13 +580,13 @@ retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.Start, input.
                 retval.Stop = input.LT(-1);
 
                 retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-                adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+                adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
             }
             catch (RecognitionException re) {
                 ReportError(re);
                 Recover(input, re);
-retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
+retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
 
             }
             finally {

@@ -322,14 +322,14 @@ public class SkyrimSECplParser : AntlrParserBase
 			element.Stop = input.LT(-1);
 
 			element.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-			adaptor.SetTokenBoundaries(element.Tree, (IToken) element.Start, (IToken) element.Stop);
+			adaptor.SetTokenBoundaries(element.Tree, element.Start, element.Stop);
 
 		}
 		catch (RecognitionException e)
 		{
 			 ReportError(e);
 			 Recover(input, e);
-			element.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken) element.Start, input.LT(-1), e);
+			element.Tree = (CommonTree)adaptor.ErrorNode(input, element.Start, input.LT(-1), e);
 
 		}
 		finally
@@ -385,14 +385,14 @@ public class SkyrimSECplParser : AntlrParserBase
 			element.Stop = input.LT(-1);
 
 			element.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-			adaptor.SetTokenBoundaries(element.Tree, (IToken) element.Start, (IToken) element.Stop);
+			adaptor.SetTokenBoundaries(element.Tree, element.Start, element.Stop);
 
 		}
 		catch (RecognitionException e)
 		{
 			 ReportError(e);
 			 Recover(input, e);
-			element.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken) element.Start, input.LT(-1), e);
+			element.Tree = (CommonTree)adaptor.ErrorNode(input, element.Start, input.LT(-1), e);
 
 		}
 		finally
@@ -450,14 +450,14 @@ public class SkyrimSECplParser : AntlrParserBase
 			element.Stop = input.LT(-1);
 
 			element.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-			adaptor.SetTokenBoundaries(element.Tree, (IToken) element.Start, (IToken) element.Stop);
+			adaptor.SetTokenBoundaries(element.Tree, element.Start, element.Stop);
 
 		}
 		catch (RecognitionException e)
 		{
 			 ReportError(e);
 			 Recover(input, e);
-			element.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken) element.Start, input.LT(-1), e);
+			element.Tree = (CommonTree)adaptor.ErrorNode(input, element.Start, input.LT(-1), e);
 
 		}
 		finally
