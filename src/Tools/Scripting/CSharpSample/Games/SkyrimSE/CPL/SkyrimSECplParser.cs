@@ -156,8 +156,8 @@ public class SkyrimSECplParser : AntlrParserBase
 	[GrammarRule("factor")]
 	public AstParserRuleReturnScope<CommonTree, IToken> factor()
 	{
-		AstParserRuleReturnScope<CommonTree, IToken> element = new AstParserRuleReturnScope<CommonTree, IToken>();
-		element.Start = input.LT(1);
+		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
+		retval.Start = input.LT(1);
 
 		CommonTree root_0 = null;
 
@@ -319,23 +319,23 @@ public class SkyrimSECplParser : AntlrParserBase
 				break;
 
 			}
-			element.Stop = input.LT(-1);
+			retval.Stop = input.LT(-1);
 
-			element.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-			adaptor.SetTokenBoundaries(element.Tree, element.Start, element.Stop);
+			retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
+			adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
 		}
 		catch (RecognitionException e)
 		{
 			 ReportError(e);
 			 Recover(input, e);
-			element.Tree = (CommonTree)adaptor.ErrorNode(input, element.Start, input.LT(-1), e);
+			retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), e);
 
 		}
 		finally
 		{
 		}
-		return element;
+		return retval;
 	}
 
 	// $ANTLR start "skse_ver_check"
@@ -343,8 +343,8 @@ public class SkyrimSECplParser : AntlrParserBase
 	[GrammarRule("skse_ver_check")]
 	private AstParserRuleReturnScope<CommonTree, IToken> skse_ver_check()
 	{
-		AstParserRuleReturnScope<CommonTree, IToken> element = new AstParserRuleReturnScope<CommonTree, IToken>();
-		element.Start = input.LT(1);
+		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
+		retval.Start = input.LT(1);
 
 		CommonTree root_0 = null;
 
@@ -382,23 +382,23 @@ public class SkyrimSECplParser : AntlrParserBase
 
 			}
 
-			element.Stop = input.LT(-1);
+			retval.Stop = input.LT(-1);
 
-			element.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-			adaptor.SetTokenBoundaries(element.Tree, element.Start, element.Stop);
+			retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
+			adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
 		}
 		catch (RecognitionException e)
 		{
 			 ReportError(e);
 			 Recover(input, e);
-			element.Tree = (CommonTree)adaptor.ErrorNode(input, element.Start, input.LT(-1), e);
+			retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), e);
 
 		}
 		finally
 		{
 		}
-		return element;
+		return retval;
 	}
 	private static class Follow
 	{
@@ -421,8 +421,8 @@ public class SkyrimSECplParser : AntlrParserBase
 	[GrammarRule("start_rule")]
 	private AstParserRuleReturnScope<CommonTree, IToken> start_rule()
 	{
-		AstParserRuleReturnScope<CommonTree, IToken> element = new AstParserRuleReturnScope<CommonTree, IToken>();
-		element.Start = input.LT(1);
+		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
+		retval.Start = input.LT(1);
 
 		CommonTree root_0 = null;
 
@@ -447,23 +447,23 @@ public class SkyrimSECplParser : AntlrParserBase
 
 			}
 
-			element.Stop = input.LT(-1);
+			retval.Stop = input.LT(-1);
 
-			element.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-			adaptor.SetTokenBoundaries(element.Tree, element.Start, element.Stop);
+			retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
+			adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
 		}
 		catch (RecognitionException e)
 		{
 			 ReportError(e);
 			 Recover(input, e);
-			element.Tree = (CommonTree)adaptor.ErrorNode(input, element.Start, input.LT(-1), e);
+			retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), e);
 
 		}
 		finally
 		{
 		}
-		return element;
+		return retval;
 	}
 	#endregion | Rules
 
