@@ -7,11 +7,9 @@ namespace Nexus.Client.ModManagement.Scripting.XmlScript.CPL
 
 using System;
 using Antlr.Runtime;
-using Hashtable = System.Collections.Hashtable;
 using Nexus.Client.Util.Antlr;
 
 using Antlr.Runtime.Tree;
-using TreeAdaptor = Antlr.Runtime.Tree.CommonTreeAdaptor;
 
 /// <summary>
 /// SkyrimSE Cpl Parser.
