@@ -132,7 +132,7 @@ public class SkyrimSECplParser : AntlrParserBase
 		TreeAdaptor = new CommonTreeAdaptor();
 	}
 
-	/**<summary>Set's The Error Tracker</summary>
+	/**<summary>Sets The Error Tracker</summary>
 	  * 
 	  *		<param name="p_ertErrorTracker">Error Tracker</param>
 	  */
@@ -463,7 +463,7 @@ public class SkyrimSECplParser : AntlrParserBase
 		}
 		return retval;
 	}
-	#endregion | Rules
+	#endregion Rules
 
 	#region Functions
 	public AstParserRuleReturnScope<CommonTree, IToken> expr()
